@@ -10,7 +10,7 @@ namespace RobotManager
         static void Main()
         {
             // https://learn.microsoft.com/en-us/dotnet/desktop/winforms/high-dpi-support-in-windows-forms?view=netdesktop-6.0
-            Application.SetHighDpiMode(HighDpiMode.SystemAware);
+            if (System.Environment.OSVersion.Platform == PlatformID.Win32NT) SetProcessDPIAware();
 
             Application.EnableVisualStyles();
             Application.SetCompatibleTextRenderingDefault(false);
@@ -21,5 +21,9 @@ namespace RobotManager
             
             Application.Run(new TasksForm());
         }
+
+        // System-aware DPI, as Application.SetHighDpiMode(HighDpiMode.SystemAware) gives on newer .NET.
+        [System.Runtime.InteropServices.DllImport("user32.dll")]
+        private static extern bool SetProcessDPIAware();
     }
 }

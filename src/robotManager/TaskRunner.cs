@@ -44,7 +44,7 @@ namespace RobotManager
                 if (!string.IsNullOrEmpty(task.Files))
                 {
                     var client = new WebClient();
-                    foreach (var file in task.Files.Split(",", StringSplitOptions.RemoveEmptyEntries))
+                    foreach (var file in task.Files.Split(new[] { ',' }, StringSplitOptions.RemoveEmptyEntries))
                     {
                         var filePath = CombineWithin(folder, file);
                         files.Add(filePath);
@@ -58,7 +58,7 @@ namespace RobotManager
 
                 if (!string.IsNullOrEmpty(task.Arguments))
                 {
-                    var args = task.Arguments.Split(" ").ToList();
+                    var args = task.Arguments.Split(' ').ToList();
                     var ftpIndex = args.IndexOf("-ftp");
                     if (ftpIndex >= 0)
                         task.FTP = args[ftpIndex + 1];

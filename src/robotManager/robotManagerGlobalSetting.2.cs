@@ -23,6 +23,14 @@ namespace robotManager
         }
 
         /// <summary>
+        /// Fills in the hidden strings. Their text is not in this source, so they stay unset and
+        /// their accessors return null.
+        /// </summary>
+        private static void AdeonixasQuih()
+        {
+        }
+
+        /// <summary>
         /// Instance du Singleton.
         /// </summary>
         public static robotManagerGlobalSetting CurrentSetting

@@ -2,7 +2,6 @@ using robotManager.Helpful;
 
 namespace robotManager
 {
-    [System.Serializable]
     public partial class robotManagerGlobalSetting : Settings
     {
         /// <summary>

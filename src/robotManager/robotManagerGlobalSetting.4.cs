@@ -819,5 +819,51 @@ namespace robotManager
         internal static string Ihaujiedoh() => _tuaquaqapuAveisop;
 
         internal static string Veicunu() => _apeapeineomoke;
+
+        internal static string AquacusosikuaMear() => _unoxiequteFefaobix;
+
+        internal static string DoepesoxixaoIkaemoi() => _jehaikiomiwoOlauvafou;
+
+        internal static string Enodot() => _esuini;
+
+        internal static string ErouxevuileleuHei() => _caiditudoSewimuono;
+
+        internal static string EsuegoiPedagi() => _fedikonihua;
+
+        internal static string Exiexakoixuqe() => _coagomemeuroaUbiaveiw;
+
+        internal static string Foihakiuhub() => _ceumoupaefaora;
+
+        internal static string HoagiufouIwupuaci() => _orefiuxuOrawidi;
+
+        internal static string IsaraEheuleq() => _fokeasotiuDu;
+
+        internal static string LawugeareugohaTaheal() => _ecoikobiafo;
+
+        internal static string LeofeijeAdaer() => _akeijifHetaiqi;
+
+        internal static string LerululiOcialu() => _koacaocumeivou;
+
+        internal static string Ohuivamauf() => _odesiahiuberad;
+
+        internal static string Onuolai() => _ebuosuatub;
+
+        internal static string RuiqudoiceamuaLiane() => _kidorueneubimaKoinaodor;
+
+        internal static string SibaigimXauvi() => _owuebeipQa;
+
+        internal static string Tiosuov() => _kietoiwuOgoaro;
+
+        internal static string UbutoefiEkuli() => _pikaoqueve;
+
+        internal static string Udoraujuca() => _orowed;
+
+        internal static string Ukaoduno() => _calafetaiqAxagoveu;
+
+        internal static string Unodewosi() => _etuniosUpok;
+
+        internal static string Upoum() => _jimelaojEvu;
+
+        internal static string VonaeviurudIbihaik() => _tegiodeamauh;
     }
 }

@@ -2,7 +2,6 @@ using System.ComponentModel;
 using System.Drawing;
 using System.Windows.Forms;
 using robotManager.Helpful;
-using robotManager.FiniteStateMachine;
 
 namespace robotManager.Helpful.Forms
 {

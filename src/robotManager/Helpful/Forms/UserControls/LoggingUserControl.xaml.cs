@@ -9,7 +9,6 @@ using System.Windows.Documents;
 using System.Windows.Media;
 using System.Windows.Threading;
 using Microsoft.Win32;
-using robotManager.FiniteStateMachine;
 using rStyle.Helpful.Extensions;
 
 namespace robotManager.Helpful.Forms.UserControls
