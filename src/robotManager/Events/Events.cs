@@ -8,6 +8,9 @@ namespace robotManager.Events
         /// </summary>
         static Events()
         {
+            // ProductEvents subscribes first, so a stop reaches its handlers before they are
+            // cleared, whichever hub was used first.
+            System.Runtime.CompilerServices.RuntimeHelpers.RunClassConstructor(typeof(ProductEvents).TypeHandle);
             Products.Products.OnChangedIsStarted += delegate(Products.Products.IsStartedChangeEventArgs args)
                                                         {
                                                             try
