@@ -7,7 +7,7 @@ namespace RobotManager
         public const string Key16 = "<KEY16-PLACEHOLD>";
         public const string Key32 = "<KEY32-PLACEHOLDER-VALUE-HERE-0>";
 
-        public const string Folder = @"c:\kdcdata\robot-manager";
+        public static readonly string Folder = Path.DirectorySeparatorChar == '\\' ? @"c:\kdcdata\robot-manager" : "/kdcdata/robot-manager";
 
         public static string ScriptsFolder
         {
