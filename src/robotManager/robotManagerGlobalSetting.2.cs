@@ -44,7 +44,6 @@ namespace robotManager
                     if (_iviedeaqau == null)
                         Load();
                 }
-                // If Load threw, the instance may still be null here.
                 return _iviedeaqau;
             }
             set { _iviedeaqau = value; }
@@ -106,6 +105,12 @@ namespace robotManager
                 }
                 catch (Exception e)
                 {
+                    // A corrupt or unreadable file gives a fresh instance too. It is set before
+                    // the error is logged, since the log's handlers read CurrentSetting.
+                    _iviedeaqau = new robotManagerGlobalSetting
+                    {
+                        InstallDateTime = DateTime.Now
+                    };
                     Logging.WriteError("robotManagerSetting > Load(): " + e, true);
                 }
                 return false;
