@@ -107,11 +107,38 @@ namespace robotManager.Helpful.Forms.UserControls
         {
             try
             {
-                // The loop stops after its current pass; clearing the field does not stop the
-                // thread.
+                // The loop stops after its current pass, and clearing the field also stops it if
+                // the control is loaded again first. Unsubscribing lets the control be collected.
                 _continueEventHandler = false;
                 _messageTimer.Stop();
                 _communicationThread = null;
+                Logging.OnChanged -= OnLoggingChanged;
+            }
+            catch
+            {
+            }
+        }
+
+        /// <summary>
+        /// Starts again what Unloaded stopped when the control is shown again; on the first load
+        /// the constructor has already started it.
+        /// </summary>
+        private void LoggingUserControl_Loaded(object sender, RoutedEventArgs e)
+        {
+            try
+            {
+                if (_communicationThread != null)
+                {
+                    return;
+                }
+
+                _messageTimer.Start();
+                Logging.OnChanged += OnLoggingChanged;
+                // Brings back the entries logged while the control was unloaded.
+                Settings_Changed(null, null);
+                _continueEventHandler = true;
+                _communicationThread = new Thread(CommunicationWithAdmin);
+                _communicationThread.Start();
             }
             catch
             {
@@ -376,8 +403,9 @@ namespace robotManager.Helpful.Forms.UserControls
                 File.Copy(file, directory);
                 Logging.Write(robotManagerGlobalSetting.Exiexakoixuqe() + Logging.NameCurrentLogFile() + robotManagerGlobalSetting.Udoraujuca());
             }
-            catch
+            catch (Exception ex)
             {
+                Logging.WriteError("LoggingUserControl > SaveButton_Click(): " + ex);
             }
         }
 
@@ -404,19 +432,32 @@ namespace robotManager.Helpful.Forms.UserControls
         /// </summary>
         private void CommunicationWithAdmin()
         {
-            while (_continueEventHandler)
+            // A thread that is no longer the control's current one stops too, so a quick unload and
+            // load leaves one sender.
+            while (_continueEventHandler && _communicationThread == Thread.CurrentThread)
             {
                 try
                 {
                     if (CanSendLog && robotManagerGlobalSetting.CurrentSetting.SendErrorCb && !string.IsNullOrWhiteSpace(SendLogProductName))
                     {
-                        if (_errorListToSend.Count > 0)
+                        // OnLoggingChanged adds to the queue on other threads, so the queue is
+                        // read and changed under the lock; the send itself runs outside it.
+                        Logging.Log log = null;
+                        lock (_lockLoggingUserControl)
                         {
-                            if (!SendLogIgnoredLogs.Contains(_errorListToSend[0].Text.Trim()) &&
-                                !_logSended.Contains(_errorListToSend[0].Text))
+                            if (_errorListToSend.Count > 0)
                             {
-                                Logging.LogErrorToServer(_errorListToSend[0]);
-                                _logSended.Add(_errorListToSend[0].Text);
+                                log = _errorListToSend[0];
+                            }
+                        }
+
+                        if (log != null)
+                        {
+                            if (!SendLogIgnoredLogs.Contains(log.Text.Trim()) &&
+                                !_logSended.Contains(log.Text))
+                            {
+                                Logging.LogErrorToServer(log);
+                                _logSended.Add(log.Text);
                                 if (_logSended.Count > 500)
                                 {
                                     _logSended.RemoveAt(0);
@@ -424,7 +465,10 @@ namespace robotManager.Helpful.Forms.UserControls
                             }
                             // Removed whether it was sent or skipped, so the queue always moves
                             // on.
-                            _errorListToSend.RemoveAt(0);
+                            lock (_lockLoggingUserControl)
+                            {
+                                _errorListToSend.Remove(log);
+                            }
                         }
                     }
                     else
