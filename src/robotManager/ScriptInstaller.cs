@@ -62,13 +62,15 @@ namespace RobotManager
 
         public void InstallScripts()
         {
-            var client = new WebClient();
-            foreach (var script in Scripts)
+            using (var client = new WebClient())
             {
-                var uid = script.Substring(0, script.IndexOf("."));
-                var name = script.Substring(uid.Length + 1);
-                var url = CloudHttpService.PrepareUrl(CloudHttpService.RemoteControllerUrl, "GetRobotScript?uid=" + uid);
-                client.DownloadFile(url, Path.Combine(Settings.ScriptsFolder, name));
+                foreach (var script in Scripts)
+                {
+                    var uid = script.Substring(0, script.IndexOf("."));
+                    var name = script.Substring(uid.Length + 1);
+                    var url = CloudHttpService.PrepareUrl(CloudHttpService.RemoteControllerUrl, "GetRobotScript?uid=" + uid);
+                    client.DownloadFile(url, Path.Combine(Settings.ScriptsFolder, name));
+                }
             }
         }
     }

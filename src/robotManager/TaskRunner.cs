@@ -43,14 +43,16 @@ namespace RobotManager
                 // Download Files
                 if (!string.IsNullOrEmpty(task.Files))
                 {
-                    var client = new WebClient();
-                    foreach (var file in task.Files.Split(new[] { ',' }, StringSplitOptions.RemoveEmptyEntries))
+                    using (var client = new WebClient())
                     {
-                        var filePath = CombineWithin(folder, file);
-                        files.Add(filePath);
-                        var fileLocal = CombineWithin(Path.Combine(Settings.Folder, "files"), file);
-                        if (File.Exists(fileLocal)) File.Copy(fileLocal, filePath);
-                        else client.DownloadFile(CloudHttpService.PrepareUrl(CloudHttpService.RemoteControllerUrl, "GetRobotFile?uid=" + file), filePath);
+                        foreach (var file in task.Files.Split(new[] { ',' }, StringSplitOptions.RemoveEmptyEntries))
+                        {
+                            var filePath = CombineWithin(folder, file);
+                            files.Add(filePath);
+                            var fileLocal = CombineWithin(Path.Combine(Settings.Folder, "files"), file);
+                            if (File.Exists(fileLocal)) File.Copy(fileLocal, filePath);
+                            else client.DownloadFile(CloudHttpService.PrepareUrl(CloudHttpService.RemoteControllerUrl, "GetRobotFile?uid=" + file), filePath);
+                        }
                     }
                 }
 
@@ -78,8 +80,9 @@ namespace RobotManager
                 }
 
                 process = Process.Start(startInfo);
-                process.EnableRaisingEvents = true;
+                // Attached before raising is enabled, so a script that ends at once still stops.
                 process.Exited += Process_Exited;
+                process.EnableRaisingEvents = true;
             }
             catch (Exception e)
             {
@@ -102,6 +105,7 @@ namespace RobotManager
         {
             IsRunning = false;
             OnStop?.Invoke(task_, string.Empty);
+            ((Process)sender).Dispose();
         }
     }
 }
