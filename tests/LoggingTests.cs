@@ -81,7 +81,7 @@ namespace robotManager.Tests
             Logging.WriteError(text);
 
             // The path that LoggingUserControl's Save copies from.
-            var file = System.Windows.Forms.Application.StartupPath + robotManagerGlobalSetting.EsuegoiPedagi() + Logging.NameCurrentLogFile();
+            var file = System.Windows.Forms.Application.StartupPath + robotManagerGlobalSetting.LogsFolder() + Logging.NameCurrentLogFile();
             var lines = File.ReadAllLines(file);
             foreach (var log in Logging.List.Where(l => l.Text == text))
                 Assert.Contains(log.ToString(), lines);

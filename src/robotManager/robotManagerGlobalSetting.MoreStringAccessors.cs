@@ -820,50 +820,50 @@ namespace robotManager
 
         internal static string Veicunu() => _apeapeineomoke;
 
-        internal static string AquacusosikuaMear() => _unoxiequteFefaobix;
+        internal static string PopUpPropertyGridFontName() => _popUpPropertyGridFontName;
 
-        internal static string DoepesoxixaoIkaemoi() => _jehaikiomiwoOlauvafou;
+        internal static string SendLogIgnoredLog7() => _sendLogIgnoredLog7;
 
-        internal static string Enodot() => _esuini;
+        internal static string SendLogIgnoredLog8() => _sendLogIgnoredLog8;
 
-        internal static string ErouxevuileleuHei() => _caiditudoSewimuono;
+        internal static string PopUpPropertyGridName() => _popUpPropertyGridName;
 
-        internal static string EsuegoiPedagi() => _fedikonihua;
+        internal static string LogsFolder() => _logsFolder;
 
-        internal static string Exiexakoixuqe() => _coagomemeuroaUbiaveiw;
+        internal static string LogSavedTextStart() => _logSavedTextStart;
 
-        internal static string Foihakiuhub() => _ceumoupaefaora;
+        internal static string SettingsChangedErrorPrefix() => _settingsChangedErrorPrefix;
 
-        internal static string HoagiufouIwupuaci() => _orefiuxuOrawidi;
+        internal static string OnLoggingChangedErrorPrefix() => _onLoggingChangedErrorPrefix;
 
-        internal static string IsaraEheuleq() => _fokeasotiuDu;
+        internal static string SendLogIgnoredLog2() => _sendLogIgnoredLog2;
 
-        internal static string LawugeareugohaTaheal() => _ecoikobiafo;
+        internal static string DesktopLogFolder() => _desktopLogFolder;
 
-        internal static string LeofeijeAdaer() => _akeijifHetaiqi;
+        internal static string PropertyGridName() => _propertyGridName;
 
-        internal static string LerululiOcialu() => _koacaocumeivou;
+        internal static string SendLogIgnoredLog1() => _sendLogIgnoredLog1;
 
-        internal static string Ohuivamauf() => _odesiahiuberad;
+        internal static string OnTimedEventErrorPrefix() => _onTimedEventErrorPrefix;
 
-        internal static string Onuolai() => _ebuosuatub;
+        internal static string RefreshTextboxErrorPrefix() => _refreshTextboxErrorPrefix;
 
-        internal static string RuiqudoiceamuaLiane() => _kidorueneubimaKoinaodor;
+        internal static string LoggingUserControlErrorPrefix() => _loggingUserControlErrorPrefix;
 
-        internal static string SibaigimXauvi() => _owuebeipQa;
+        internal static string SendLogIgnoredLog4() => _sendLogIgnoredLog4;
 
-        internal static string Tiosuov() => _kietoiwuOgoaro;
+        internal static string SendLogIgnoredLog3() => _sendLogIgnoredLog3;
 
-        internal static string UbutoefiEkuli() => _pikaoqueve;
+        internal static string SendLogIgnoredLog5() => _sendLogIgnoredLog5;
 
-        internal static string Udoraujuca() => _orowed;
+        internal static string LogSavedTextEnd() => _logSavedTextEnd;
 
-        internal static string Ukaoduno() => _calafetaiqAxagoveu;
+        internal static string SendLogIgnoredLog6() => _sendLogIgnoredLog6;
 
-        internal static string Unodewosi() => _etuniosUpok;
+        internal static string PopUpPropertyGridText() => _popUpPropertyGridText;
 
-        internal static string Upoum() => _jimelaojEvu;
+        internal static string GetCheckedCategoriesErrorPrefix() => _getCheckedCategoriesErrorPrefix;
 
-        internal static string VonaeviurudIbihaik() => _tegiodeamauh;
+        internal static string QuerySettingsErrorPrefix() => _querySettingsErrorPrefix;
     }
 }

@@ -18,7 +18,7 @@ namespace robotManager
         {
             // The lock object has to exist before AdeonixasQuih runs, because Load and
             // CurrentSetting both lock on it.
-            _eketoAhofoat = new object();
+            _lock = new object();
             AdeonixasQuih();
         }
 
@@ -39,14 +39,14 @@ namespace robotManager
             {
                 // Load takes this same lock again, and Monitor locks are reentrant, so the nested
                 // lock does not block.
-                lock (_eketoAhofoat)
+                lock (_lock)
                 {
-                    if (_iviedeaqau == null)
+                    if (_currentSetting == null)
                         Load();
                 }
-                return _iviedeaqau;
+                return _currentSetting;
             }
-            set { _iviedeaqau = value; }
+            set { _currentSetting = value; }
         }
 
         /// <summary>
@@ -54,7 +54,7 @@ namespace robotManager
         /// </summary>
         public static string FilePath
         {
-            get { return Application.StartupPath + Joemoemi(); }
+            get { return Application.StartupPath + SettingsFileName(); }
         }
 
 
@@ -65,7 +65,7 @@ namespace robotManager
         /// </summary>
         public bool Save()
         {
-            lock (_eketoAhofoat)
+            lock (_lock)
             {
                 try
                 {
@@ -86,19 +86,19 @@ namespace robotManager
         /// </summary>
         public static bool Load()
         {
-            lock (_eketoAhofoat)
+            lock (_lock)
             {
                 try
                 {
                     if (File.Exists(FilePath))
                     {
-                        _iviedeaqau = Load<robotManagerGlobalSetting>(FilePath);
-                        if (_iviedeaqau != null && _iviedeaqau != null)
+                        _currentSetting = Load<robotManagerGlobalSetting>(FilePath);
+                        if (_currentSetting != null && _currentSetting != null)
                             return true;
                     }
                     // A missing file or a null result gives a fresh instance stamped with the
                     // current time, and Load still returns false.
-                    _iviedeaqau = new robotManagerGlobalSetting
+                    _currentSetting = new robotManagerGlobalSetting
                     {
                         InstallDateTime = DateTime.Now
                     };
@@ -107,7 +107,7 @@ namespace robotManager
                 {
                     // A corrupt or unreadable file gives a fresh instance too. It is set before
                     // the error is logged, since the log's handlers read CurrentSetting.
-                    _iviedeaqau = new robotManagerGlobalSetting
+                    _currentSetting = new robotManagerGlobalSetting
                     {
                         InstallDateTime = DateTime.Now
                     };

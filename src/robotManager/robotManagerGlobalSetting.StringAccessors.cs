@@ -10,9 +10,9 @@ namespace robotManager
         /// deserializing a settings object changes what they return only if that step also assigns
         /// the member being read.
         /// </summary>
-        internal static string Joemoemi()
+        internal static string SettingsFileName()
         {
-            return _kaefuluApuqi;
+            return _settingsFileName;
         }
 
         internal static string Lagibolojo()

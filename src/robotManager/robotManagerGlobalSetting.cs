@@ -8,14 +8,14 @@ namespace robotManager
         /// Serializers that write instances skip static fields, so this value is never saved or
         /// restored with the settings.
         /// </summary>
-        private static object _eketoAhofoat;
+        private static object _lock;
 
         /// <summary>
         /// Static field of this class's own type. It is shared across the process and is not part
         /// of any serialized instance, so loading a settings object from storage does not assign
         /// it.
         /// </summary>
-        private static robotManagerGlobalSetting _iviedeaqau;
+        private static robotManagerGlobalSetting _currentSetting;
 
         /// <summary>
         /// Remains DateTime.MinValue until something assigns it, so a zero-initialised value can
@@ -48,7 +48,7 @@ namespace robotManager
         /// instance. None of them is written out or read back when a settings object is serialized,
         /// and a value assigned to one is seen by all code in the process that reads it.
         /// </summary>
-        private static string _kaefuluApuqi;
+        private static string _settingsFileName;
 
         private static string _osiruxixiacaoIroap;
 
@@ -1656,51 +1656,51 @@ namespace robotManager
 
         private static string _apeapeineomoke;
 
-        private static string _unoxiequteFefaobix;
+        private static string _popUpPropertyGridFontName;
 
-        private static string _jehaikiomiwoOlauvafou;
+        private static string _sendLogIgnoredLog7;
 
-        private static string _esuini;
+        private static string _sendLogIgnoredLog8;
 
-        private static string _caiditudoSewimuono;
+        private static string _popUpPropertyGridName;
 
-        private static string _fedikonihua;
+        private static string _logsFolder;
 
-        private static string _coagomemeuroaUbiaveiw;
+        private static string _logSavedTextStart;
 
-        private static string _ceumoupaefaora;
+        private static string _settingsChangedErrorPrefix;
 
-        private static string _orefiuxuOrawidi;
+        private static string _onLoggingChangedErrorPrefix;
 
-        private static string _fokeasotiuDu;
+        private static string _sendLogIgnoredLog2;
 
-        private static string _ecoikobiafo;
+        private static string _desktopLogFolder;
 
-        private static string _akeijifHetaiqi;
+        private static string _propertyGridName;
 
-        private static string _koacaocumeivou;
+        private static string _sendLogIgnoredLog1;
 
-        private static string _odesiahiuberad;
+        private static string _onTimedEventErrorPrefix;
 
-        private static string _ebuosuatub;
+        private static string _refreshTextboxErrorPrefix;
 
-        private static string _kidorueneubimaKoinaodor;
+        private static string _loggingUserControlErrorPrefix;
 
-        private static string _owuebeipQa;
+        private static string _sendLogIgnoredLog4;
 
-        private static string _kietoiwuOgoaro;
+        private static string _sendLogIgnoredLog3;
 
-        private static string _pikaoqueve;
+        private static string _sendLogIgnoredLog5;
 
-        private static string _orowed;
+        private static string _logSavedTextEnd;
 
-        private static string _calafetaiqAxagoveu;
+        private static string _sendLogIgnoredLog6;
 
-        private static string _etuniosUpok;
+        private static string _popUpPropertyGridText;
 
-        private static string _jimelaojEvu;
+        private static string _getCheckedCategoriesErrorPrefix;
 
-        private static string _tegiodeamauh;
+        private static string _querySettingsErrorPrefix;
 
         private static string _lisiguqautiuleUveceq;
 

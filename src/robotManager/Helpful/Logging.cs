@@ -106,7 +106,7 @@ namespace robotManager.Helpful
                 try
                 {
                     // The path that LoggingUserControl's Save copies from.
-                    var file = Application.StartupPath + robotManagerGlobalSetting.EsuegoiPedagi() + NameCurrentLogFile();
+                    var file = Application.StartupPath + robotManagerGlobalSetting.LogsFolder() + NameCurrentLogFile();
                     Directory.CreateDirectory(Path.GetDirectoryName(file));
                     File.AppendAllText(file, log + System.Environment.NewLine);
                 }

@@ -52,17 +52,17 @@ namespace robotManager.Helpful.Forms
             SuspendLayout();
             propertyGrid.Anchor = AnchorStyles.Top | AnchorStyles.Bottom | AnchorStyles.Left | AnchorStyles.Right;
             propertyGrid.Location = new Point(3, 3);
-            propertyGrid.Name = robotManagerGlobalSetting.LeofeijeAdaer();
+            propertyGrid.Name = robotManagerGlobalSetting.PropertyGridName();
             propertyGrid.Size = new Size(373, 334);
             propertyGrid.TabIndex = 0;
             AutoScaleMode = AutoScaleMode.None;
             ClientSize = new Size(379, 341);
             Controls.Add(propertyGrid);
-            Font = new Font(robotManagerGlobalSetting.AquacusosikuaMear(), 9.75f, FontStyle.Bold);
+            Font = new Font(robotManagerGlobalSetting.PopUpPropertyGridFontName(), 9.75f, FontStyle.Bold);
             Margin = new Padding(4);
-            Name = robotManagerGlobalSetting.ErouxevuileleuHei();
+            Name = robotManagerGlobalSetting.PopUpPropertyGridName();
             ShowIcon = false;
-            Text = robotManagerGlobalSetting.Unodewosi();
+            Text = robotManagerGlobalSetting.PopUpPropertyGridText();
             ResumeLayout(false);
         }
     }

@@ -37,8 +37,8 @@ namespace robotManager.Helpful.Forms.UserControls
         /// </summary>
         public static List<string> SendLogIgnoredLogs = new List<string>
             {
-                robotManagerGlobalSetting.LerululiOcialu(), robotManagerGlobalSetting.IsaraEheuleq(), robotManagerGlobalSetting.Tiosuov(), robotManagerGlobalSetting.SibaigimXauvi(), robotManagerGlobalSetting.UbutoefiEkuli(), robotManagerGlobalSetting.Ukaoduno(),
-                robotManagerGlobalSetting.DoepesoxixaoIkaemoi(), robotManagerGlobalSetting.Enodot()
+                robotManagerGlobalSetting.SendLogIgnoredLog1(), robotManagerGlobalSetting.SendLogIgnoredLog2(), robotManagerGlobalSetting.SendLogIgnoredLog3(), robotManagerGlobalSetting.SendLogIgnoredLog4(), robotManagerGlobalSetting.SendLogIgnoredLog5(), robotManagerGlobalSetting.SendLogIgnoredLog6(),
+                robotManagerGlobalSetting.SendLogIgnoredLog7(), robotManagerGlobalSetting.SendLogIgnoredLog8()
             };
 
         private readonly DispatcherTimer _messageTimer;
@@ -99,7 +99,7 @@ namespace robotManager.Helpful.Forms.UserControls
             }
             catch (Exception e)
             {
-                Logging.WriteError(robotManagerGlobalSetting.RuiqudoiceamuaLiane() + e, true);
+                Logging.WriteError(robotManagerGlobalSetting.LoggingUserControlErrorPrefix() + e, true);
             }
         }
 
@@ -224,7 +224,7 @@ namespace robotManager.Helpful.Forms.UserControls
             }
             catch (Exception ex)
             {
-                Logging.WriteError(robotManagerGlobalSetting.HoagiufouIwupuaci() + ex, true);
+                Logging.WriteError(robotManagerGlobalSetting.OnLoggingChangedErrorPrefix() + ex, true);
             }
         }
 
@@ -282,7 +282,7 @@ namespace robotManager.Helpful.Forms.UserControls
             }
             catch (Exception e)
             {
-                Logging.WriteError(robotManagerGlobalSetting.Onuolai() + e, true);
+                Logging.WriteError(robotManagerGlobalSetting.RefreshTextboxErrorPrefix() + e, true);
             }
         }
 
@@ -298,7 +298,7 @@ namespace robotManager.Helpful.Forms.UserControls
             }
             catch (Exception exception)
             {
-                Logging.WriteError(robotManagerGlobalSetting.Ohuivamauf() + exception, true);
+                Logging.WriteError(robotManagerGlobalSetting.OnTimedEventErrorPrefix() + exception, true);
             }
         }
 
@@ -341,7 +341,7 @@ namespace robotManager.Helpful.Forms.UserControls
             }
             catch (Exception e)
             {
-                Logging.WriteError(robotManagerGlobalSetting.VonaeviurudIbihaik() + e, true);
+                Logging.WriteError(robotManagerGlobalSetting.QuerySettingsErrorPrefix() + e, true);
             }
         }
 
@@ -356,7 +356,7 @@ namespace robotManager.Helpful.Forms.UserControls
             }
             catch (Exception e)
             {
-                Logging.WriteError(robotManagerGlobalSetting.Upoum() + e, true);
+                Logging.WriteError(robotManagerGlobalSetting.GetCheckedCategoriesErrorPrefix() + e, true);
             }
 
             return Logging.LogType.None;
@@ -384,7 +384,7 @@ namespace robotManager.Helpful.Forms.UserControls
             }
             catch (Exception ex)
             {
-                Logging.WriteError(robotManagerGlobalSetting.Foihakiuhub() + ex, true);
+                Logging.WriteError(robotManagerGlobalSetting.SettingsChangedErrorPrefix() + ex, true);
             }
         }
 
@@ -392,8 +392,8 @@ namespace robotManager.Helpful.Forms.UserControls
         {
             try
             {
-                var file = System.Windows.Forms.Application.StartupPath + robotManagerGlobalSetting.EsuegoiPedagi() + Logging.NameCurrentLogFile();
-                var directory = Environment.GetFolderPath(Environment.SpecialFolder.DesktopDirectory) + robotManagerGlobalSetting.LawugeareugohaTaheal() + Logging.NameCurrentLogFile();
+                var file = System.Windows.Forms.Application.StartupPath + robotManagerGlobalSetting.LogsFolder() + Logging.NameCurrentLogFile();
+                var directory = Environment.GetFolderPath(Environment.SpecialFolder.DesktopDirectory) + robotManagerGlobalSetting.DesktopLogFolder() + Logging.NameCurrentLogFile();
                 // File.Copy without overwrite throws if the target exists, so an older desktop
                 // copy is removed first.
                 if (File.Exists(directory))
@@ -401,7 +401,7 @@ namespace robotManager.Helpful.Forms.UserControls
                     File.Delete(directory);
                 }
                 File.Copy(file, directory);
-                Logging.Write(robotManagerGlobalSetting.Exiexakoixuqe() + Logging.NameCurrentLogFile() + robotManagerGlobalSetting.Udoraujuca());
+                Logging.Write(robotManagerGlobalSetting.LogSavedTextStart() + Logging.NameCurrentLogFile() + robotManagerGlobalSetting.LogSavedTextEnd());
             }
             catch (Exception ex)
             {
