@@ -109,7 +109,7 @@ namespace robotManager.Tests
 
             installer.InstallLibraries(folder);
 
-            Assert.All(installer.Libraires, library => Assert.True(File.Exists(Path.Combine(folder, "node_modules", library, "package.json")), library));
+            Assert.All(installer.Libraries, library => Assert.True(File.Exists(Path.Combine(folder, "node_modules", library, "package.json")), library));
         }
     }
 }

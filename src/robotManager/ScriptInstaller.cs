@@ -6,7 +6,7 @@ namespace RobotManager
 {
     public class ScriptInstaller
     {
-        public string[] Libraires
+        public string[] Libraries
         {
             get
             {
@@ -45,7 +45,7 @@ namespace RobotManager
         public void InstallLibraries(string folder)
         {
             Directory.CreateDirectory(folder);
-            foreach (var lib in this.Libraires)
+            foreach (var lib in this.Libraries)
             {
                 var startInfo = new System.Diagnostics.ProcessStartInfo
                 {
