@@ -93,7 +93,7 @@ namespace robotManager
                     if (File.Exists(FilePath))
                     {
                         _currentSetting = Load<robotManagerGlobalSetting>(FilePath);
-                        if (_currentSetting != null && _currentSetting != null)
+                        if (_currentSetting != null)
                             return true;
                     }
                     // A missing file or a null result gives a fresh instance stamped with the

@@ -27,14 +27,14 @@ namespace robotManager.Helpful.Forms
             InitializeComponent();
             // Set after InitializeComponent, so it replaces the designer's 379 by 341 client size;
             // the anchored grid follows the form's size.
-            base.Size = size;
+            Size = size;
             if (!resizable)
             {
-                base.FormBorderStyle = FormBorderStyle.FixedToolWindow;
+                FormBorderStyle = FormBorderStyle.FixedToolWindow;
             }
-            base.ShowInTaskbar = showInTaskbar;
+            ShowInTaskbar = showInTaskbar;
             propertyGrid.SelectedObject = settings;
-            base.Text = windowName;
+            Text = windowName;
         }
 
         protected override void Dispose(bool disposing)
